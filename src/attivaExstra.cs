@@ -1,0 +1,7 @@
+public interface attivaExstra
+{
+	/// <summary>
+	/// Single parameterless method; implementers supply the whole activation behaviour.
+	/// </summary>
+	void attiva();
+}
